@@ -129,8 +129,6 @@ namespace SyviVia.Models
 		
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
-		#region Attributes
-		
 		private int _CharityRequirementId;
 
 		private string _CharityName;
@@ -317,7 +315,6 @@ namespace SyviVia.Models
 				this._CharityRequirementTechnologiesUseds.Assign(value);
 			}
 		}
-		#endregion
 		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
@@ -370,8 +367,6 @@ namespace SyviVia.Models
 		
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
-		#region Attributes
-
 		private int _VolunteerID;
 		
 		private int _TechnologyID;
@@ -512,7 +507,6 @@ namespace SyviVia.Models
 				}
 			}
 		}
-		#endregion
 		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
@@ -541,8 +535,6 @@ namespace SyviVia.Models
 		
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
-		#region Attributes
-
 		private int _CharityRequirementId;
 		
 		private int _TechnologyId;
@@ -683,7 +675,6 @@ namespace SyviVia.Models
 				}
 			}
 		}
-		#endregion
 		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
@@ -711,8 +702,6 @@ namespace SyviVia.Models
 	{
 		
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
-		
-		#region Attributes
 		
 		private int _CharityRequirementId;
 		
@@ -854,7 +843,6 @@ namespace SyviVia.Models
 				}
 			}
 		}
-		#endregion
 		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
@@ -882,8 +870,6 @@ namespace SyviVia.Models
 	{
 		
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
-		
-		#region Attributes
 		
 		private int _ExperienceLevelID;
 		
@@ -983,7 +969,6 @@ namespace SyviVia.Models
 				this._Volunteers.Assign(value);
 			}
 		}
-		#endregion
 		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
